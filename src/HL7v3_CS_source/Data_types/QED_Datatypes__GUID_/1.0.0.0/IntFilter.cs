@@ -1,0 +1,31 @@
+namespace RLUS.DataTypes.Query
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// A filter on any integer values. It is used for querying integers to check if they equal (=), are greather than (>) or are lesser than (&lt;) a given value
+    /// </summary>
+    [Serializable]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [XmlType(Namespace = "urn:minotia.ro:rlus")]
+    [System.CodeDom.Compiler.GeneratedCode("IXSDGen", "1.0.0.0")]
+    public class IntFilter : Filter
+    {
+        [XmlElement("value", typeof(IntQuery), Order = 0)]
+        [XmlElement("nullValue", typeof(NullQuery), Order = 0)]
+        public override List<object> Value
+        {
+            get
+            {
+                return base.Value;
+            }
+            set
+            {
+                base.Value = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace RLUS.DataTypes.Metadata
+{
+    [Serializable]
+    public class RegistryEntryList : List<RegistryEntry>
+    {
+        
+    }
+}
