@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.ServiceModel.Description;
 using System.Xml.Serialization;
 using MinoTia.HL7.ITS;

@@ -27,7 +27,7 @@ namespace RLUS.Contracts.Tests
                 }
             };
 
-            RegistryEntryDefinition back = Xml.RoundTrip(definition, out string xml);
+            RegistryEntryDefinition back = Xml.RoundTrip(definition, out _);
 
             Assert.Equal(("Document", "Resource", "A clinical document"), (back.name, back.extends, back.description));
             SlotDefinitionList slots = back.slotDefinitions.slotDefinition;
