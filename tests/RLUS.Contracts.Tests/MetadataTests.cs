@@ -73,6 +73,10 @@ namespace RLUS.Contracts.Tests
             Assert.Equal(ActRelationshipCode.RPLC, Assert.IsType<ActRelationship>(slots["replaces"].slotValues.Item[0]).code);
             Assert.Equal(new DateTime(2026, 1, 2, 3, 4, 5), slots["rimRLUS:creationTime"].slotValues.Item[0]);
             Assert.Null(slots["dc:unknown"]);
+
+            // A slot that came without a name is passed over by the lookup.
+            slots.Insert(0, new Slot());
+            Assert.Equal("Discharge letter", slots["dc:title"].slotValues.Item[0]);
         }
 
         [Fact]

@@ -11,7 +11,7 @@ namespace RLUS.DataTypes.Metadata
             get
             {
                 foreach(Slot item in this)
-                    if(item.name.Equals(slotName))return item;
+                    if(item.name == slotName)return item;
                 return null;
             }
         }
