@@ -22,7 +22,7 @@ namespace RLUS.DataTypes.Query
 
         [XmlAttribute()]
         [System.ComponentModel.DefaultValue(ComparatorCode.EQ)]
-        public DataTypes.Enums.ComparatorCode comparator { get; set; }
+        public ComparatorCode comparator { get; set; }
 
         [XmlText()]
         public DateTime Value { get; set; }

@@ -16,9 +16,9 @@ namespace RLUS.DataTypes.Query
     public class IVL_TSQuery : IVL_TS
     {
         [XmlElement(Order = 0, ElementName = "low")]
-        public RLUS.DataTypes.Query.DateTimeQuery low { get; set; }
+        public DateTimeQuery low { get; set; }
 
         [XmlElement(Order = 1, ElementName = "high")]
-        public RLUS.DataTypes.Query.DateTimeQuery high { get; set; }
+        public DateTimeQuery high { get; set; }
     }
 }

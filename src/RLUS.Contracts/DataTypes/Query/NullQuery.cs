@@ -20,7 +20,7 @@ namespace RLUS.DataTypes.Query
         }
 
         [XmlAttribute()]
-        public RLUS.DataTypes.Enums.ComparatorCode comparator { get; set; }
+        public ComparatorCode comparator { get; set; }
 
         [XmlIgnore()]
         public bool comparatorSpecified { get; set; }
